@@ -1,0 +1,5 @@
+public enum dbitem : short
+{
+    FWResource = 1,
+    XDB = 2,
+}
