@@ -1480,6 +1480,2300 @@ namespace FleetMobileReference {
             base.CancelAsync(userState);
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class FuelInfo2 {
+        
+        private string aFuelField;
+        
+        private string timeField;
+        
+        public string aFuel {
+            get {
+                return this.aFuelField;
+            }
+            set {
+                this.aFuelField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class VoltInfo2 {
+        
+        private string aVoltField;
+        
+        private string timeField;
+        
+        public string aVolt {
+            get {
+                return this.aVoltField;
+            }
+            set {
+                this.aVoltField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class RpmInfo2 {
+        
+        private string aRpmField;
+        
+        private string timeField;
+        
+        public string aRpm {
+            get {
+                return this.aRpmField;
+            }
+            set {
+                this.aRpmField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class TempInfo2 {
+        
+        private string aTempField;
+        
+        private string timeField;
+        
+        public string aTemp {
+            get {
+                return this.aTempField;
+            }
+            set {
+                this.aTempField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class TrackInfo2 {
+        
+        private int recindexField;
+        
+        private string unitidField;
+        
+        private string timeField;
+        
+        private string latitudeField;
+        
+        private string longitudeField;
+        
+        private string reportidField;
+        
+        private string speedField;
+        
+        private string directionField;
+        
+        private string locationField;
+        
+        private string tripnoField;
+        
+        public int recindex {
+            get {
+                return this.recindexField;
+            }
+            set {
+                this.recindexField = value;
+            }
+        }
+        
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+        
+        public string latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+            }
+        }
+        
+        public string longitude {
+            get {
+                return this.longitudeField;
+            }
+            set {
+                this.longitudeField = value;
+            }
+        }
+        
+        public string reportid {
+            get {
+                return this.reportidField;
+            }
+            set {
+                this.reportidField = value;
+            }
+        }
+        
+        public string speed {
+            get {
+                return this.speedField;
+            }
+            set {
+                this.speedField = value;
+            }
+        }
+        
+        public string direction {
+            get {
+                return this.directionField;
+            }
+            set {
+                this.directionField = value;
+            }
+        }
+        
+        public string location {
+            get {
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+            }
+        }
+        
+        public string tripno {
+            get {
+                return this.tripnoField;
+            }
+            set {
+                this.tripnoField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class MileInfo2 {
+        
+        private string aMileField;
+        
+        private string timeField;
+        
+        public string aMile {
+            get {
+                return this.aMileField;
+            }
+            set {
+                this.aMileField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class SpeedInfo2 {
+        
+        private string aSpeedField;
+        
+        private string timeField;
+        
+        public string aSpeed {
+            get {
+                return this.aSpeedField;
+            }
+            set {
+                this.aSpeedField = value;
+            }
+        }
+        
+        public string time {
+            get {
+                return this.timeField;
+            }
+            set {
+                this.timeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class NewsInfo2 {
+        
+        private string aTimeField;
+        
+        private string contentsField;
+        
+        public string aTime {
+            get {
+                return this.aTimeField;
+            }
+            set {
+                this.aTimeField = value;
+            }
+        }
+        
+        public string contents {
+            get {
+                return this.contentsField;
+            }
+            set {
+                this.contentsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class JSONObject2 {
+        
+        private int succField;
+        
+        private string infoField;
+        
+        private string servicekeyField;
+        
+        private FMServiceInfo fMServiceInfoField;
+        
+        private FMRegisterInfo fMRegInfoField;
+        
+        private AdvertiseInfo[] advinfoField;
+        
+        private UserInfo2 userInfoField;
+        
+        private FleetInfo2 primaryFleetField;
+        
+        private int totalRecordsField;
+        
+        private int recordCountField;
+        
+        private VehicleInfo2 vehicleInfoField;
+        
+        private FleetInfo2[] userFleetsField;
+        
+        private FunctionInfo2[] authFunctionsField;
+        
+        private UnitInfo2[] vehicleListField;
+        
+        private EventInfo2[] eventListField;
+        
+        private TripInfo2 tripSummaryField;
+        
+        private NewsInfo2[] newsField;
+        
+        private SpeedInfo2[] historySpeedField;
+        
+        private MileInfo2[] historyMileField;
+        
+        private TrackInfo2[] historyTrackField;
+        
+        private TempInfo2[] historyTempField;
+        
+        private RpmInfo2[] historyRpmField;
+        
+        private VoltInfo2[] historyVoltField;
+        
+        private FuelInfo2[] historyFuelField;
+        
+        public int succ {
+            get {
+                return this.succField;
+            }
+            set {
+                this.succField = value;
+            }
+        }
+        
+        public string info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
+        
+        public string servicekey {
+            get {
+                return this.servicekeyField;
+            }
+            set {
+                this.servicekeyField = value;
+            }
+        }
+        
+        public FMServiceInfo FMServiceInfo {
+            get {
+                return this.fMServiceInfoField;
+            }
+            set {
+                this.fMServiceInfoField = value;
+            }
+        }
+        
+        public FMRegisterInfo FMRegInfo {
+            get {
+                return this.fMRegInfoField;
+            }
+            set {
+                this.fMRegInfoField = value;
+            }
+        }
+        
+        public AdvertiseInfo[] advinfo {
+            get {
+                return this.advinfoField;
+            }
+            set {
+                this.advinfoField = value;
+            }
+        }
+        
+        public UserInfo2 UserInfo {
+            get {
+                return this.userInfoField;
+            }
+            set {
+                this.userInfoField = value;
+            }
+        }
+        
+        public FleetInfo2 PrimaryFleet {
+            get {
+                return this.primaryFleetField;
+            }
+            set {
+                this.primaryFleetField = value;
+            }
+        }
+        
+        public int TotalRecords {
+            get {
+                return this.totalRecordsField;
+            }
+            set {
+                this.totalRecordsField = value;
+            }
+        }
+        
+        public int RecordCount {
+            get {
+                return this.recordCountField;
+            }
+            set {
+                this.recordCountField = value;
+            }
+        }
+        
+        public VehicleInfo2 VehicleInfo {
+            get {
+                return this.vehicleInfoField;
+            }
+            set {
+                this.vehicleInfoField = value;
+            }
+        }
+        
+        public FleetInfo2[] UserFleets {
+            get {
+                return this.userFleetsField;
+            }
+            set {
+                this.userFleetsField = value;
+            }
+        }
+        
+        public FunctionInfo2[] AuthFunctions {
+            get {
+                return this.authFunctionsField;
+            }
+            set {
+                this.authFunctionsField = value;
+            }
+        }
+        
+        public UnitInfo2[] VehicleList {
+            get {
+                return this.vehicleListField;
+            }
+            set {
+                this.vehicleListField = value;
+            }
+        }
+        
+        public EventInfo2[] EventList {
+            get {
+                return this.eventListField;
+            }
+            set {
+                this.eventListField = value;
+            }
+        }
+        
+        public TripInfo2 TripSummary {
+            get {
+                return this.tripSummaryField;
+            }
+            set {
+                this.tripSummaryField = value;
+            }
+        }
+        
+        public NewsInfo2[] news {
+            get {
+                return this.newsField;
+            }
+            set {
+                this.newsField = value;
+            }
+        }
+        
+        public SpeedInfo2[] historySpeed {
+            get {
+                return this.historySpeedField;
+            }
+            set {
+                this.historySpeedField = value;
+            }
+        }
+        
+        public MileInfo2[] historyMile {
+            get {
+                return this.historyMileField;
+            }
+            set {
+                this.historyMileField = value;
+            }
+        }
+        
+        public TrackInfo2[] historyTrack {
+            get {
+                return this.historyTrackField;
+            }
+            set {
+                this.historyTrackField = value;
+            }
+        }
+        
+        public TempInfo2[] historyTemp {
+            get {
+                return this.historyTempField;
+            }
+            set {
+                this.historyTempField = value;
+            }
+        }
+        
+        public RpmInfo2[] historyRpm {
+            get {
+                return this.historyRpmField;
+            }
+            set {
+                this.historyRpmField = value;
+            }
+        }
+        
+        public VoltInfo2[] historyVolt {
+            get {
+                return this.historyVoltField;
+            }
+            set {
+                this.historyVoltField = value;
+            }
+        }
+        
+        public FuelInfo2[] historyFuel {
+            get {
+                return this.historyFuelField;
+            }
+            set {
+                this.historyFuelField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class TripInfo2 {
+        
+        private string unitidField;
+        
+        private string startdtField;
+        
+        private string enddtField;
+        
+        private string drivetimeField;
+        
+        private string eventcountField;
+        
+        private string idletimeField;
+        
+        private string speedmaxField;
+        
+        private string mileagekmField;
+        
+        private string obd_speedmaxField;
+        
+        private string obd_mileagekmField;
+        
+        private string obd_fuelliterField;
+        
+        private string obd_literper100kmField;
+        
+        private string obd_rpmminField;
+        
+        private string obd_rpmmaxField;
+        
+        private string obd_tempminField;
+        
+        private string obd_tempmaxField;
+        
+        private string obd_voltminField;
+        
+        private string obd_voltmaxField;
+        
+        private string obd_speedrpm_avgField;
+        
+        private string obd_speedrpm_minField;
+        
+        private string obd_speedrpm_maxField;
+        
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        public string startdt {
+            get {
+                return this.startdtField;
+            }
+            set {
+                this.startdtField = value;
+            }
+        }
+        
+        public string enddt {
+            get {
+                return this.enddtField;
+            }
+            set {
+                this.enddtField = value;
+            }
+        }
+        
+        public string drivetime {
+            get {
+                return this.drivetimeField;
+            }
+            set {
+                this.drivetimeField = value;
+            }
+        }
+        
+        public string eventcount {
+            get {
+                return this.eventcountField;
+            }
+            set {
+                this.eventcountField = value;
+            }
+        }
+        
+        public string idletime {
+            get {
+                return this.idletimeField;
+            }
+            set {
+                this.idletimeField = value;
+            }
+        }
+        
+        public string speedmax {
+            get {
+                return this.speedmaxField;
+            }
+            set {
+                this.speedmaxField = value;
+            }
+        }
+        
+        public string mileagekm {
+            get {
+                return this.mileagekmField;
+            }
+            set {
+                this.mileagekmField = value;
+            }
+        }
+        
+        public string obd_speedmax {
+            get {
+                return this.obd_speedmaxField;
+            }
+            set {
+                this.obd_speedmaxField = value;
+            }
+        }
+        
+        public string obd_mileagekm {
+            get {
+                return this.obd_mileagekmField;
+            }
+            set {
+                this.obd_mileagekmField = value;
+            }
+        }
+        
+        public string obd_fuelliter {
+            get {
+                return this.obd_fuelliterField;
+            }
+            set {
+                this.obd_fuelliterField = value;
+            }
+        }
+        
+        public string obd_literper100km {
+            get {
+                return this.obd_literper100kmField;
+            }
+            set {
+                this.obd_literper100kmField = value;
+            }
+        }
+        
+        public string obd_rpmmin {
+            get {
+                return this.obd_rpmminField;
+            }
+            set {
+                this.obd_rpmminField = value;
+            }
+        }
+        
+        public string obd_rpmmax {
+            get {
+                return this.obd_rpmmaxField;
+            }
+            set {
+                this.obd_rpmmaxField = value;
+            }
+        }
+        
+        public string obd_tempmin {
+            get {
+                return this.obd_tempminField;
+            }
+            set {
+                this.obd_tempminField = value;
+            }
+        }
+        
+        public string obd_tempmax {
+            get {
+                return this.obd_tempmaxField;
+            }
+            set {
+                this.obd_tempmaxField = value;
+            }
+        }
+        
+        public string obd_voltmin {
+            get {
+                return this.obd_voltminField;
+            }
+            set {
+                this.obd_voltminField = value;
+            }
+        }
+        
+        public string obd_voltmax {
+            get {
+                return this.obd_voltmaxField;
+            }
+            set {
+                this.obd_voltmaxField = value;
+            }
+        }
+        
+        public string obd_speedrpm_avg {
+            get {
+                return this.obd_speedrpm_avgField;
+            }
+            set {
+                this.obd_speedrpm_avgField = value;
+            }
+        }
+        
+        public string obd_speedrpm_min {
+            get {
+                return this.obd_speedrpm_minField;
+            }
+            set {
+                this.obd_speedrpm_minField = value;
+            }
+        }
+        
+        public string obd_speedrpm_max {
+            get {
+                return this.obd_speedrpm_maxField;
+            }
+            set {
+                this.obd_speedrpm_maxField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class FMServiceInfo {
+        
+        private string globalidField;
+        
+        private string serviceurlField;
+        
+        private string servicelogoField;
+        
+        private string serviceiconField;
+        
+        private string servicetitleField;
+        
+        private string servicekeyField;
+        
+        private string homeimgurlField;
+        
+        private string mainimgurlField;
+        
+        private string mainlinkurlField;
+        
+        private string webappurlField;
+        
+        private string activeField;
+        
+        private string vstatestyleField;
+        
+        public string globalid {
+            get {
+                return this.globalidField;
+            }
+            set {
+                this.globalidField = value;
+            }
+        }
+        
+        public string serviceurl {
+            get {
+                return this.serviceurlField;
+            }
+            set {
+                this.serviceurlField = value;
+            }
+        }
+        
+        public string servicelogo {
+            get {
+                return this.servicelogoField;
+            }
+            set {
+                this.servicelogoField = value;
+            }
+        }
+        
+        public string serviceicon {
+            get {
+                return this.serviceiconField;
+            }
+            set {
+                this.serviceiconField = value;
+            }
+        }
+        
+        public string servicetitle {
+            get {
+                return this.servicetitleField;
+            }
+            set {
+                this.servicetitleField = value;
+            }
+        }
+        
+        public string servicekey {
+            get {
+                return this.servicekeyField;
+            }
+            set {
+                this.servicekeyField = value;
+            }
+        }
+        
+        public string homeimgurl {
+            get {
+                return this.homeimgurlField;
+            }
+            set {
+                this.homeimgurlField = value;
+            }
+        }
+        
+        public string mainimgurl {
+            get {
+                return this.mainimgurlField;
+            }
+            set {
+                this.mainimgurlField = value;
+            }
+        }
+        
+        public string mainlinkurl {
+            get {
+                return this.mainlinkurlField;
+            }
+            set {
+                this.mainlinkurlField = value;
+            }
+        }
+        
+        public string webappurl {
+            get {
+                return this.webappurlField;
+            }
+            set {
+                this.webappurlField = value;
+            }
+        }
+        
+        public string active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+        
+        public string vstatestyle {
+            get {
+                return this.vstatestyleField;
+            }
+            set {
+                this.vstatestyleField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class FMRegisterInfo {
+        
+        private string globalidField;
+        
+        private string productField;
+        
+        private string usernameField;
+        
+        private string userregcodeField;
+        
+        private string fwsiteField;
+        
+        private bool expiredField;
+        
+        private string lastonlineField;
+        
+        private string activeField;
+        
+        public string globalid {
+            get {
+                return this.globalidField;
+            }
+            set {
+                this.globalidField = value;
+            }
+        }
+        
+        public string product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        public string userregcode {
+            get {
+                return this.userregcodeField;
+            }
+            set {
+                this.userregcodeField = value;
+            }
+        }
+        
+        public string fwsite {
+            get {
+                return this.fwsiteField;
+            }
+            set {
+                this.fwsiteField = value;
+            }
+        }
+        
+        public bool expired {
+            get {
+                return this.expiredField;
+            }
+            set {
+                this.expiredField = value;
+            }
+        }
+        
+        public string lastonline {
+            get {
+                return this.lastonlineField;
+            }
+            set {
+                this.lastonlineField = value;
+            }
+        }
+        
+        public string active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class AdvertiseInfo {
+        
+        private string imgurlField;
+        
+        private string linkurlField;
+        
+        public string imgurl {
+            get {
+                return this.imgurlField;
+            }
+            set {
+                this.imgurlField = value;
+            }
+        }
+        
+        public string linkurl {
+            get {
+                return this.linkurlField;
+            }
+            set {
+                this.linkurlField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class UserInfo2 {
+        
+        private string useridField;
+        
+        private string usernameField;
+        
+        public string userid {
+            get {
+                return this.useridField;
+            }
+            set {
+                this.useridField = value;
+            }
+        }
+        
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class FleetInfo2 {
+        
+        private string fleetidField;
+        
+        private string fleetnameField;
+        
+        private string parentfleetidField;
+        
+        private string unitcountField;
+        
+        public string fleetid {
+            get {
+                return this.fleetidField;
+            }
+            set {
+                this.fleetidField = value;
+            }
+        }
+        
+        public string fleetname {
+            get {
+                return this.fleetnameField;
+            }
+            set {
+                this.fleetnameField = value;
+            }
+        }
+        
+        public string parentfleetid {
+            get {
+                return this.parentfleetidField;
+            }
+            set {
+                this.parentfleetidField = value;
+            }
+        }
+        
+        public string unitcount {
+            get {
+                return this.unitcountField;
+            }
+            set {
+                this.unitcountField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class VehicleInfo2 {
+        
+        private string unitidField;
+        
+        private string vehiclenameField;
+        
+        private string simField;
+        
+        private string driverField;
+        
+        private string obdtypeField;
+        
+        private string manufacturerField;
+        
+        private string yearField;
+        
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        public string vehiclename {
+            get {
+                return this.vehiclenameField;
+            }
+            set {
+                this.vehiclenameField = value;
+            }
+        }
+        
+        public string sim {
+            get {
+                return this.simField;
+            }
+            set {
+                this.simField = value;
+            }
+        }
+        
+        public string driver {
+            get {
+                return this.driverField;
+            }
+            set {
+                this.driverField = value;
+            }
+        }
+        
+        public string obdtype {
+            get {
+                return this.obdtypeField;
+            }
+            set {
+                this.obdtypeField = value;
+            }
+        }
+        
+        public string manufacturer {
+            get {
+                return this.manufacturerField;
+            }
+            set {
+                this.manufacturerField = value;
+            }
+        }
+        
+        public string year {
+            get {
+                return this.yearField;
+            }
+            set {
+                this.yearField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class FunctionInfo2 {
+        
+        private string funcodeField;
+        
+        private string funnameField;
+        
+        public string funcode {
+            get {
+                return this.funcodeField;
+            }
+            set {
+                this.funcodeField = value;
+            }
+        }
+        
+        public string funname {
+            get {
+                return this.funnameField;
+            }
+            set {
+                this.funnameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class UnitInfo2 {
+        
+        private int recindexField;
+        
+        private string unitidField;
+        
+        private string vehiclenameField;
+        
+        private string hasobdField;
+        
+        private string ifonlineField;
+        
+        private string lastposdatetimeField;
+        
+        private string lastaccstateField;
+        
+        private string lastlatitudeField;
+        
+        private string lastlongitudeField;
+        
+        private string lastdirectionField;
+        
+        private string lastresourceField;
+        
+        private string lastlocationField;
+        
+        private string vehiclestateField;
+        
+        private string eventcountField;
+        
+        private string add2watchedField;
+        
+        public int recindex {
+            get {
+                return this.recindexField;
+            }
+            set {
+                this.recindexField = value;
+            }
+        }
+        
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        public string vehiclename {
+            get {
+                return this.vehiclenameField;
+            }
+            set {
+                this.vehiclenameField = value;
+            }
+        }
+        
+        public string hasobd {
+            get {
+                return this.hasobdField;
+            }
+            set {
+                this.hasobdField = value;
+            }
+        }
+        
+        public string ifonline {
+            get {
+                return this.ifonlineField;
+            }
+            set {
+                this.ifonlineField = value;
+            }
+        }
+        
+        public string lastposdatetime {
+            get {
+                return this.lastposdatetimeField;
+            }
+            set {
+                this.lastposdatetimeField = value;
+            }
+        }
+        
+        public string lastaccstate {
+            get {
+                return this.lastaccstateField;
+            }
+            set {
+                this.lastaccstateField = value;
+            }
+        }
+        
+        public string lastlatitude {
+            get {
+                return this.lastlatitudeField;
+            }
+            set {
+                this.lastlatitudeField = value;
+            }
+        }
+        
+        public string lastlongitude {
+            get {
+                return this.lastlongitudeField;
+            }
+            set {
+                this.lastlongitudeField = value;
+            }
+        }
+        
+        public string lastdirection {
+            get {
+                return this.lastdirectionField;
+            }
+            set {
+                this.lastdirectionField = value;
+            }
+        }
+        
+        public string lastresource {
+            get {
+                return this.lastresourceField;
+            }
+            set {
+                this.lastresourceField = value;
+            }
+        }
+        
+        public string lastlocation {
+            get {
+                return this.lastlocationField;
+            }
+            set {
+                this.lastlocationField = value;
+            }
+        }
+        
+        public string vehiclestate {
+            get {
+                return this.vehiclestateField;
+            }
+            set {
+                this.vehiclestateField = value;
+            }
+        }
+        
+        public string eventcount {
+            get {
+                return this.eventcountField;
+            }
+            set {
+                this.eventcountField = value;
+            }
+        }
+        
+        public string add2watched {
+            get {
+                return this.add2watchedField;
+            }
+            set {
+                this.add2watchedField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking.example/")]
+    public class EventInfo2 {
+        
+        private int recindexField;
+        
+        private int poslogidField;
+        
+        private string unitidField;
+        
+        private string vehiclenameField;
+        
+        private string add2watchedField;
+        
+        private string posdatetimeField;
+        
+        private string latitudeField;
+        
+        private string longitudeField;
+        
+        private string directionField;
+        
+        private string resourceField;
+        
+        private string locationField;
+        
+        public int recindex {
+            get {
+                return this.recindexField;
+            }
+            set {
+                this.recindexField = value;
+            }
+        }
+        
+        public int poslogid {
+            get {
+                return this.poslogidField;
+            }
+            set {
+                this.poslogidField = value;
+            }
+        }
+        
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        public string vehiclename {
+            get {
+                return this.vehiclenameField;
+            }
+            set {
+                this.vehiclenameField = value;
+            }
+        }
+        
+        public string add2watched {
+            get {
+                return this.add2watchedField;
+            }
+            set {
+                this.add2watchedField = value;
+            }
+        }
+        
+        public string posdatetime {
+            get {
+                return this.posdatetimeField;
+            }
+            set {
+                this.posdatetimeField = value;
+            }
+        }
+        
+        public string latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+            }
+        }
+        
+        public string longitude {
+            get {
+                return this.longitudeField;
+            }
+            set {
+                this.longitudeField = value;
+            }
+        }
+        
+        public string direction {
+            get {
+                return this.directionField;
+            }
+            set {
+                this.directionField = value;
+            }
+        }
+        
+        public string resource {
+            get {
+                return this.resourceField;
+            }
+            set {
+                this.resourceField = value;
+            }
+        }
+        
+        public string location {
+            get {
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void userLoginCompletedEventHandler(object sender, userLoginCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class userLoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal userLoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void userLogin2CompletedEventHandler(object sender, userLogin2CompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class userLogin2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal userLogin2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUserAuthFunctionsCompletedEventHandler(object sender, getUserAuthFunctionsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserAuthFunctionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUserAuthFunctionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUserFleetsCompletedEventHandler(object sender, getUserFleetsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserFleetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUserFleetsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUserWatchsCompletedEventHandler(object sender, getUserWatchsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserWatchsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUserWatchsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void setUserWatchsCompletedEventHandler(object sender, setUserWatchsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class setUserWatchsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal setUserWatchsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getCarInfoCompletedEventHandler(object sender, getCarInfoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCarInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getCarInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getLastVehicleInfoCompletedEventHandler(object sender, getLastVehicleInfoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getLastVehicleInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getLastVehicleInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getFleetVehiclesCompletedEventHandler(object sender, getFleetVehiclesCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFleetVehiclesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getFleetVehiclesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getFleetVehiclesPerPageCompletedEventHandler(object sender, getFleetVehiclesPerPageCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFleetVehiclesPerPageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getFleetVehiclesPerPageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getFleetVehiclesPerPage2CompletedEventHandler(object sender, getFleetVehiclesPerPage2CompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFleetVehiclesPerPage2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getFleetVehiclesPerPage2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getAlertInfoCompletedEventHandler(object sender, getAlertInfoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAlertInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getAlertInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getLastAlertsPerPageCompletedEventHandler(object sender, getLastAlertsPerPageCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getLastAlertsPerPageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getLastAlertsPerPageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUnitLastAlertsPerPageCompletedEventHandler(object sender, getUnitLastAlertsPerPageCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUnitLastAlertsPerPageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUnitLastAlertsPerPageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUnitAlertsCompletedEventHandler(object sender, getUnitAlertsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUnitAlertsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUnitAlertsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUnitAlertsPerPageCompletedEventHandler(object sender, getUnitAlertsPerPageCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUnitAlertsPerPageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUnitAlertsPerPageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUserVehicleAlertsCompletedEventHandler(object sender, getUserVehicleAlertsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserVehicleAlertsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUserVehicleAlertsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getUserVehicleAlertsPerPageCompletedEventHandler(object sender, getUserVehicleAlertsPerPageCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserVehicleAlertsPerPageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getUserVehicleAlertsPerPageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryTrackCompletedEventHandler(object sender, getHistoryTrackCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryTrackCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryTrackCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getTripSummaryCompletedEventHandler(object sender, getTripSummaryCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTripSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getTripSummaryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistorySpeed_GPSCompletedEventHandler(object sender, getHistorySpeed_GPSCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistorySpeed_GPSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistorySpeed_GPSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryMile_GPSCompletedEventHandler(object sender, getHistoryMile_GPSCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryMile_GPSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryMile_GPSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistorySpeed_OBDCompletedEventHandler(object sender, getHistorySpeed_OBDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistorySpeed_OBDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistorySpeed_OBDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryRPM_OBDCompletedEventHandler(object sender, getHistoryRPM_OBDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryRPM_OBDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryRPM_OBDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryTemp_OBDCompletedEventHandler(object sender, getHistoryTemp_OBDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryTemp_OBDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryTemp_OBDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryVolt_OBDCompletedEventHandler(object sender, getHistoryVolt_OBDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryVolt_OBDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryVolt_OBDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryMile_OBDCompletedEventHandler(object sender, getHistoryMile_OBDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryMile_OBDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryMile_OBDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getHistoryFuel_OBDCompletedEventHandler(object sender, getHistoryFuel_OBDCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getHistoryFuel_OBDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getHistoryFuel_OBDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getVersionCompletedEventHandler(object sender, getVersionCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getNewsCompletedEventHandler(object sender, getNewsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getNewsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getNewsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591

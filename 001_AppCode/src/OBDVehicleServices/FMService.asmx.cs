@@ -14,9 +14,9 @@ using System.ServiceModel.Web;
 using System.ServiceModel.Activation;
 using System.ServiceModel.Description;
 
-[WebService(Namespace = "http://vehicletracking.example/")] 
+[WebService(Namespace = "http://tracking.example/")] 
 [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-[ServiceContract(Namespace = "http://vehicletracking.example/"), AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Required)]
+[ServiceContract(Namespace = "http://tracking.example/"), AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Required)]
 public class FMService : System.Web.Services.WebService
 {
     // common variables

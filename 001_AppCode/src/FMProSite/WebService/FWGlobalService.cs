@@ -12,9 +12,9 @@ using System.Threading;
 /// <summary>
 /// FW Global Web Service
 /// </summary>
-[WebService(Namespace = "http://fleetservice.example/")]
+[WebService(Namespace = "http://tracking-service.example/")]
 [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-[System.ServiceModel.ServiceContract(Namespace = "http://fleetservice.example/")]
+[System.ServiceModel.ServiceContract(Namespace = "http://tracking-service.example/")]
 [System.ServiceModel.Activation.AspNetCompatibilityRequirements(RequirementsMode = System.ServiceModel.Activation.AspNetCompatibilityRequirementsMode.Required)]
 public class FWGlobalService
 {

@@ -1292,4 +1292,792 @@ namespace ValneDex {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class FMRegisterInfo {
+        
+        private string globalidField;
+        
+        private string productField;
+        
+        private string usernameField;
+        
+        private string userregcodeField;
+        
+        private string fwsiteField;
+        
+        private bool expiredField;
+        
+        private string lastonlineField;
+        
+        private string activeField;
+        
+        /// <remarks/>
+        public string globalid {
+            get {
+                return this.globalidField;
+            }
+            set {
+                this.globalidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string product {
+            get {
+                return this.productField;
+            }
+            set {
+                this.productField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string userregcode {
+            get {
+                return this.userregcodeField;
+            }
+            set {
+                this.userregcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string fwsite {
+            get {
+                return this.fwsiteField;
+            }
+            set {
+                this.fwsiteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool expired {
+            get {
+                return this.expiredField;
+            }
+            set {
+                this.expiredField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastonline {
+            get {
+                return this.lastonlineField;
+            }
+            set {
+                this.lastonlineField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class AdvertiseInfo {
+        
+        private string imgurlField;
+        
+        private string linkurlField;
+        
+        /// <remarks/>
+        public string imgurl {
+            get {
+                return this.imgurlField;
+            }
+            set {
+                this.imgurlField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string linkurl {
+            get {
+                return this.linkurlField;
+            }
+            set {
+                this.linkurlField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class UserInfo2 {
+        
+        private string useridField;
+        
+        private string usernameField;
+        
+        /// <remarks/>
+        public string userid {
+            get {
+                return this.useridField;
+            }
+            set {
+                this.useridField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class FleetInfo2 {
+        
+        private string fleetidField;
+        
+        private string fleetnameField;
+        
+        private string parentfleetidField;
+        
+        private string unitcountField;
+        
+        /// <remarks/>
+        public string fleetid {
+            get {
+                return this.fleetidField;
+            }
+            set {
+                this.fleetidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string fleetname {
+            get {
+                return this.fleetnameField;
+            }
+            set {
+                this.fleetnameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string parentfleetid {
+            get {
+                return this.parentfleetidField;
+            }
+            set {
+                this.parentfleetidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string unitcount {
+            get {
+                return this.unitcountField;
+            }
+            set {
+                this.unitcountField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class VehicleInfo2 {
+        
+        private string unitidField;
+        
+        private string vehiclenameField;
+        
+        private string simField;
+        
+        private string driverField;
+        
+        private string obdtypeField;
+        
+        private string manufacturerField;
+        
+        private string yearField;
+        
+        /// <remarks/>
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string vehiclename {
+            get {
+                return this.vehiclenameField;
+            }
+            set {
+                this.vehiclenameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string sim {
+            get {
+                return this.simField;
+            }
+            set {
+                this.simField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string driver {
+            get {
+                return this.driverField;
+            }
+            set {
+                this.driverField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string obdtype {
+            get {
+                return this.obdtypeField;
+            }
+            set {
+                this.obdtypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string manufacturer {
+            get {
+                return this.manufacturerField;
+            }
+            set {
+                this.manufacturerField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string year {
+            get {
+                return this.yearField;
+            }
+            set {
+                this.yearField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class FunctionInfo2 {
+        
+        private string funcodeField;
+        
+        private string funnameField;
+        
+        /// <remarks/>
+        public string funcode {
+            get {
+                return this.funcodeField;
+            }
+            set {
+                this.funcodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string funname {
+            get {
+                return this.funnameField;
+            }
+            set {
+                this.funnameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class UnitInfo2 {
+        
+        private int recindexField;
+        
+        private string unitidField;
+        
+        private string vehiclenameField;
+        
+        private string hasobdField;
+        
+        private string ifonlineField;
+        
+        private string lastposdatetimeField;
+        
+        private string lastaccstateField;
+        
+        private string lastlatitudeField;
+        
+        private string lastlongitudeField;
+        
+        private string lastdirectionField;
+        
+        private string lastresourceField;
+        
+        private string lastlocationField;
+        
+        private string vehiclestateField;
+        
+        private string eventcountField;
+        
+        private string add2watchedField;
+        
+        /// <remarks/>
+        public int recindex {
+            get {
+                return this.recindexField;
+            }
+            set {
+                this.recindexField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string vehiclename {
+            get {
+                return this.vehiclenameField;
+            }
+            set {
+                this.vehiclenameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string hasobd {
+            get {
+                return this.hasobdField;
+            }
+            set {
+                this.hasobdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ifonline {
+            get {
+                return this.ifonlineField;
+            }
+            set {
+                this.ifonlineField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastposdatetime {
+            get {
+                return this.lastposdatetimeField;
+            }
+            set {
+                this.lastposdatetimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastaccstate {
+            get {
+                return this.lastaccstateField;
+            }
+            set {
+                this.lastaccstateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastlatitude {
+            get {
+                return this.lastlatitudeField;
+            }
+            set {
+                this.lastlatitudeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastlongitude {
+            get {
+                return this.lastlongitudeField;
+            }
+            set {
+                this.lastlongitudeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastdirection {
+            get {
+                return this.lastdirectionField;
+            }
+            set {
+                this.lastdirectionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastresource {
+            get {
+                return this.lastresourceField;
+            }
+            set {
+                this.lastresourceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string lastlocation {
+            get {
+                return this.lastlocationField;
+            }
+            set {
+                this.lastlocationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string vehiclestate {
+            get {
+                return this.vehiclestateField;
+            }
+            set {
+                this.vehiclestateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string eventcount {
+            get {
+                return this.eventcountField;
+            }
+            set {
+                this.eventcountField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string add2watched {
+            get {
+                return this.add2watchedField;
+            }
+            set {
+                this.add2watchedField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1015")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tracking-service.example/")]
+    public class EventInfo2 {
+        
+        private int recindexField;
+        
+        private int poslogidField;
+        
+        private string unitidField;
+        
+        private string vehiclenameField;
+        
+        private string add2watchedField;
+        
+        private string posdatetimeField;
+        
+        private string latitudeField;
+        
+        private string longitudeField;
+        
+        private string directionField;
+        
+        private string resourceField;
+        
+        private string locationField;
+        
+        /// <remarks/>
+        public int recindex {
+            get {
+                return this.recindexField;
+            }
+            set {
+                this.recindexField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int poslogid {
+            get {
+                return this.poslogidField;
+            }
+            set {
+                this.poslogidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string unitid {
+            get {
+                return this.unitidField;
+            }
+            set {
+                this.unitidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string vehiclename {
+            get {
+                return this.vehiclenameField;
+            }
+            set {
+                this.vehiclenameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string add2watched {
+            get {
+                return this.add2watchedField;
+            }
+            set {
+                this.add2watchedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string posdatetime {
+            get {
+                return this.posdatetimeField;
+            }
+            set {
+                this.posdatetimeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string latitude {
+            get {
+                return this.latitudeField;
+            }
+            set {
+                this.latitudeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string longitude {
+            get {
+                return this.longitudeField;
+            }
+            set {
+                this.longitudeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string direction {
+            get {
+                return this.directionField;
+            }
+            set {
+                this.directionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string resource {
+            get {
+                return this.resourceField;
+            }
+            set {
+                this.resourceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string location {
+            get {
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void doFMUserRegisterCompletedEventHandler(object sender, doFMUserRegisterCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doFMUserRegisterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doFMUserRegisterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void doFMUserVerificationCompletedEventHandler(object sender, doFMUserVerificationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doFMUserVerificationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doFMUserVerificationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getFMServiceInfoCompletedEventHandler(object sender, getFMServiceInfoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFMServiceInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getFMServiceInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void getFMAdvertiseInfoCompletedEventHandler(object sender, getFMAdvertiseInfoCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFMAdvertiseInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getFMAdvertiseInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public JSONObject2 Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((JSONObject2)(this.results[0]));
+            }
+        }
+    }
 }
