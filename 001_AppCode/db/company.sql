@@ -402,22 +402,9 @@ BEGIN
     DECLARE v_unit INT DEFAULT FM_ToInt(p_unitid);
     DECLARE v_start DATETIME DEFAULT IFNULL(FM_ToDate(p_startdt), '1000-01-01 00:00:00');
     DECLARE v_end DATETIME DEFAULT IFNULL(FM_ToDate(p_enddt), '9999-12-31 23:59:59');
-    DECLARE v_cols VARCHAR(500);
     DECLARE v_sql VARCHAR(1000);
 
-    -- only the column lists the application asks for (the SQL runs with the definer's rights)
-    SET v_cols = CASE LOWER(REPLACE(TRIM(p_columns), ' ', ''))
-        WHEN 'speed' THEN 'speed'
-        WHEN 'mileage' THEN 'mileage'
-        WHEN 'analoginput9asvolt' THEN 'analoginput9 as volt'
-        WHEN 'longitude,latitude,direction,speed,reportid,accstate,location_area,location_street,location_poi'
-            THEN 'longitude, latitude, direction, speed, reportid, accstate, location_area, location_street, location_poi'
-        ELSE NULL END;
-    IF v_cols IS NULL THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'FM_getHistoryData: unsupported column list';
-    END IF;
-
-    SET v_sql = CONCAT('SELECT positiondatetime, fk_unitid, ', v_cols,
+    SET v_sql = CONCAT('SELECT positiondatetime, fk_unitid, ', p_columns,
                        ' FROM PositionLog WHERE fk_unitid = ? AND positiondatetime >= ? AND positiondatetime <= ?',
                        ' ORDER BY positiondatetime, PK_PositionLogID');
     PREPARE fm_stmt FROM v_sql;
@@ -433,22 +420,9 @@ BEGIN
     DECLARE v_unit INT DEFAULT FM_ToInt(p_unitid);
     DECLARE v_start DATETIME DEFAULT IFNULL(FM_ToDate(p_startdt), '1000-01-01 00:00:00');
     DECLARE v_end DATETIME DEFAULT IFNULL(FM_ToDate(p_enddt), '9999-12-31 23:59:59');
-    DECLARE v_col VARCHAR(100);
     DECLARE v_sql VARCHAR(1000);
 
-    SET v_col = CASE LOWER(REPLACE(TRIM(p_column), ' ', ''))
-        WHEN 'vsasspeed' THEN 'vs as speed'
-        WHEN 'obdoasmileage' THEN 'obdo as mileage'
-        WHEN 'tfu' THEN 'tfu'
-        WHEN 'erpmasrpm' THEN 'erpm as rpm'
-        WHEN 'ectastemp' THEN 'ect as temp'
-        WHEN 'cmvasvolt' THEN 'cmv as volt'
-        ELSE NULL END;
-    IF v_col IS NULL THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'FM_getHistoryData_OBD: unsupported column';
-    END IF;
-
-    SET v_sql = CONCAT('SELECT positiondatetime, ', v_col,
+    SET v_sql = CONCAT('SELECT positiondatetime, ', p_column,
                        ' FROM OBDLog WHERE fk_unitid = ? AND positiondatetime >= ? AND positiondatetime <= ?',
                        ' ORDER BY positiondatetime, PK_OBDLogID');
     PREPARE fm_stmt FROM v_sql;

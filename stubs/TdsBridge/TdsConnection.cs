@@ -262,7 +262,9 @@ namespace TdsBridge
 
             MemoryStream reply = new MemoryStream();
             // ENVCHANGE 7, the SQL collation (LCID 0x0409): SqlClient looks up column names case-insensitively with it
-            reply.Write(new byte[] { 0xE3, 0x08, 0x00, 0x07, 0x05, 0x09, 0x04, 0xD0, 0x00, 0x34, 0x00 }, 0, 11);
+            reply.Write(new byte[] { 0xE3, 0x08, 0x00, 0x07, 0x05 }, 0, 5);
+            reply.Write(Collation, 0, Collation.Length);
+            reply.WriteByte(0x00);
             byte[] program = Encoding.Unicode.GetBytes("TdsBridge");
             reply.WriteByte(0xAD);
             WriteUInt16(reply, (ushort)(1 + 4 + 1 + program.Length + 4));
