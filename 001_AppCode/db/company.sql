@@ -82,7 +82,7 @@ CREATE TABLE unitinfo (
     Manufacturer        VARCHAR(100) NULL,
     YearOfManufacture   VARCHAR(10) NULL,
     LastPositionDatetime DATETIME NULL,        -- NULL: never reported
-    LastACCState        INT NULL,              -- 1/0 (an INT on purpose: read as "1"/"0")
+    LastACCState        BOOLEAN NULL,          -- TINYINT(1): goes back as bit ("True"/"False")
     LastLatitude        DOUBLE NULL,
     LastLongitude       DOUBLE NULL,
     LastDirection       INT NULL,

@@ -14,7 +14,3 @@ GRANT EXECUTE ON dbo.* TO 'fleet'@'localhost';
 GRANT ALL PRIVILEGES ON FWResource.* TO 'fleet'@'127.0.0.1';
 GRANT ALL PRIVILEGES ON FleetDemo.* TO 'fleet'@'127.0.0.1';
 GRANT EXECUTE ON dbo.* TO 'fleet'@'127.0.0.1';
-
--- the services open a connection per query and leave it to SqlClient's pool (100 a connection string),
--- and the SQL Server stand-in holds one MariaDB connection for each of its connections
-SET GLOBAL max_connections = 1000;

@@ -50,6 +50,18 @@ public static class Demo
     }
 
     /// <summary>
+    /// the MariaDB sessions of user fleet: the services' pooled connections and the tests' own
+    /// </summary>
+    public static int sessions()
+    {
+        using (SqlConnection con = new SqlConnection(g_db + "Initial Catalog=FleetDemo;"))
+        {
+            con.Open();
+            return Convert.ToInt32(new SqlCommand("select count(*) from information_schema.processlist where user='fleet'", con).ExecuteScalar());
+        }
+    }
+
+    /// <summary>
     /// units 101-104 report now, so that they are online whenever the test runs
     /// </summary>
     public static void unitsReportNow()

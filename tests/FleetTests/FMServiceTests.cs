@@ -38,6 +38,13 @@ public class FMServiceTests
         JSONObject2 noKey = g_fms.userLogin("demo", "demo123");
         Assert.Equal(1, noKey.succ);
         Assert.Equal("1", noKey.servicekey);
+
+        // each call hands its connections back: one session a database for the services, one for the tests
+        for (int i = 0; i < 10; i++)
+        {
+            g_fms.userLogin2("demo", "demo123", g_key);
+        }
+        Assert.InRange(Demo.sessions(), 1, 4);
     }
 
     [Fact]
@@ -132,7 +139,7 @@ public class FMServiceTests
         Demo.unitsReportNow();
         UnitInfo2 last = g_fms.getLastVehicleInfo(g_key, "101").VehicleList.Single();
         Assert.Equal("3", last.vehiclestate);
-        Assert.Equal("1", last.lastaccstate);
+        Assert.Equal("True", last.lastaccstate);
 
         JSONObject2 car = g_fms.getCarInfo(g_key, "101");
         Assert.Equal(1, car.succ);

@@ -63,6 +63,7 @@ public class FWGServiceUtility
                 }
             }
         }
+        if (null != sqldr) sqldr.Close();
 
         return rstr;
     }
@@ -112,6 +113,7 @@ public class FWGServiceUtility
                 }
             }
         }
+        if (null != sqldr) sqldr.Close();
 
         return frg;
     }

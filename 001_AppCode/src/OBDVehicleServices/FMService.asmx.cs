@@ -78,6 +78,7 @@ public class FMService : System.Web.Services.WebService
                 rtn_obj.info = "Login Succeed";
                 rtn_obj.servicekey = rtn_obj.UserInfo.userid;
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -128,6 +129,7 @@ public class FMService : System.Web.Services.WebService
                 rtn_obj.info = "Login Succeed";
                 rtn_obj.servicekey = servicekey;
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -188,6 +190,7 @@ public class FMService : System.Web.Services.WebService
                     rtn_obj.AuthFunctions[kk] = AuthFunctionList[kk];
                 }
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -251,6 +254,7 @@ public class FMService : System.Web.Services.WebService
                     rtn_obj.UserFleets[kk] = FleetList[kk];
                 }
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -355,6 +359,7 @@ public class FMService : System.Web.Services.WebService
                     }
                 }
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -397,6 +402,7 @@ public class FMService : System.Web.Services.WebService
                 rtn_obj.RecordCount = 1;
                 rtn_obj.TotalRecords = rtn_obj.RecordCount;
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -438,6 +444,7 @@ public class FMService : System.Web.Services.WebService
                 rtn_obj.RecordCount = rtn_obj.VehicleList.Length;
                 rtn_obj.TotalRecords = rtn_obj.RecordCount;
             }
+            if (dr != null) dr.Close();
         }
         catch (Exception ex)
         {
@@ -781,6 +788,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryTack(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyTrack = g_su.packTrackInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get  History Track Succeed";
@@ -868,6 +876,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistorySpeed_GPS(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historySpeed = g_su.packSpeedInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get GPS Speed History Succeed";
@@ -911,6 +920,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryMile_GPS(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyMile = g_su.packMileInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get GPS Mileage History Succeed";
@@ -952,6 +962,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryVolt_GPS(unitid, startdt_gmt , enddt_gmt);
 
             rtn_obj.historyVolt = g_su.packVoltInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get Main Power Voltage History Succeed";
@@ -995,6 +1006,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistorySpeed_OBD(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historySpeed = g_su.packSpeedInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get OBD Speed History Succeed";
@@ -1038,6 +1050,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryRPM_OBD(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyRpm = g_su.packRPMInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get OBD RPM History Succeed";
@@ -1081,6 +1094,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryECTemp_OBD(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyTemp = g_su.packTempInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get OBD Temp. History Succeed";
@@ -1131,6 +1145,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryMile_OBD(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyMile = g_su.packMileInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get OBD Mileage History Succeed";
@@ -1174,6 +1189,7 @@ public class FMService : System.Web.Services.WebService
             SqlDataReader dr = g_su.getHistoryFuelUsed_OBD(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyFuel = g_su.packFuelInfo(dr);
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get OBD Fuel History Succeed";
@@ -1258,6 +1274,7 @@ public class FMService : System.Web.Services.WebService
                     if (rec_num > news.GetUpperBound(0)) break;
                 }
             }
+            if (dr != null) dr.Close();
 
             rtn_obj.succ = 1;
             rtn_obj.info = "Get News Succeed";

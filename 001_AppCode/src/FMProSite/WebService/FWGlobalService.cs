@@ -113,6 +113,7 @@ public class FWGlobalService
         {
             SqlDataReader servicereader = g_su.getFMServiceInfo(regcode);
             FMServiceInfo sobj = g_su.packFMServiceInfo(servicereader);
+            if (servicereader != null) servicereader.Close();
             retJsonObject.FMServiceInfo = sobj;
             if (sobj.globalid != "0" && sobj.servicekey != "")
             {
@@ -149,6 +150,7 @@ public class FWGlobalService
         {
             SqlDataReader advertisereader = g_su.getFMAdvertiseInfo(regcode);
             AdvertiseInfo[] advobj = g_su.packFMAdvertiseInfo(advertisereader);
+            if (advertisereader != null) advertisereader.Close();
             if (advobj.Length > 0)
             {
                 retJsonObject.succ = 1;
@@ -226,6 +228,7 @@ public class DBUtility
                         xdbconstr = xdbreader["ConnectionString_SQL"].ToString();
                     }
                 }
+                xdbreader.Close();
             }
         }
         catch (Exception ex)
@@ -325,7 +328,7 @@ public class DBUtility
                 sqlcon.Open();
             }
             SqlCommand sqlcom = new SqlCommand(sqlstr, sqlcon);
-            SqlDataReader sqldr = sqlcom.ExecuteReader();
+            SqlDataReader sqldr = sqlcom.ExecuteReader(CommandBehavior.CloseConnection);
             return sqldr;
         }
         catch (Exception ex)

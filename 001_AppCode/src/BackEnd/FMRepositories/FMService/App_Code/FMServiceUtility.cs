@@ -68,6 +68,7 @@ public class FMServiceUtility
             {
                 dr.Read();
                 ret = dr[0].ToString();
+                dr.Close();
             }
 
             g_dbu.closeDBConnection(g_sqlcon);
@@ -96,6 +97,7 @@ public class FMServiceUtility
             {
                 dr.Read();
                 ret = dr[datafld].ToString();
+                dr.Close();
             }
 
             g_dbu.closeDBConnection(g_sqlcon);
@@ -845,7 +847,7 @@ public class FMServiceUtility
 
                     if (uitmp[j].ifonline == "1")
                     {
-                        if (uitmp[j].lastaccstate == "1")
+                        if (uitmp[j].lastaccstate == "1" || uitmp[j].lastaccstate.ToLower() == "true")
                         {
                             if (speed < 5)
                             {
