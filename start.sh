@@ -7,7 +7,7 @@
 set -e
 ROOT="$(cd "$(dirname "$0")" && pwd)"
 RUN="$ROOT/run"
-DB="$ROOT/001_AppCode/db"
+DB="$ROOT/FleetServices/db"
 HTTP_PORT=8080
 FASTCGI_PORT=9000
 TDS_PORT=14330
@@ -61,7 +61,7 @@ dotnet "$ROOT/stubs/TdsBridge/bin/Debug/net10.0/TdsBridge.dll" --port $TDS_PORT 
 echo $! > "$RUN/tdsbridge.pid"
 
 MONO_IOMAP=all fastcgi-mono-server4 \
-    /applications=/FleetMobileService_WCF:"$ROOT/001_AppCode/FleetMobileService_WCF",/FleetEZ:"$ROOT/002_part/FleetEZ" \
+    /applications=/FleetMobileService_WCF:"$ROOT/FleetServices/FleetMobileService_WCF",/FleetEZ:"$ROOT/FleetEZ/FleetEZ" \
     /socket=tcp:127.0.0.1:$FASTCGI_PORT > "$RUN/fastcgi.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 
@@ -82,14 +82,14 @@ http {
     server {
         listen 127.0.0.1:$HTTP_PORT;
         location /FleetMobileService_WCF/ {
-            root $ROOT/001_AppCode;
+            root $ROOT/FleetServices;
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
             fastcgi_pass 127.0.0.1:$FASTCGI_PORT;
         }
         location /FleetEZ/ {
-            root $ROOT/002_part;
+            root $ROOT/FleetEZ;
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

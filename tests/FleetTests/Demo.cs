@@ -9,7 +9,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// the demo data (001_AppCode/db/demo.sql) as the tests use it: the proxies pointed at this machine,
+/// the demo data (FleetServices/db/demo.sql) as the tests use it: the proxies pointed at this machine,
 /// day L of the recorded trips, and statements sent through the SQL Server stand-in
 /// </summary>
 public static class Demo
