@@ -194,9 +194,7 @@ public class FWGServiceUtility
     public AdvertiseInfo[] packFMAdvertiseInfo(SqlDataReader dr)
     {
         //default advertiseinfo
-        AdvertiseInfo[] advertiseinfo = new AdvertiseInfo[0];
-
-        advertiseinfo = new AdvertiseInfo[1];
+        AdvertiseInfo[] advertiseinfo = new AdvertiseInfo[1];
         advertiseinfo[0] = new AdvertiseInfo();
         advertiseinfo[0].imgurl = "http://global.fleet-portal.example/FleetMobileService/img/home.jpg";
         advertiseinfo[0].linkurl = "http://www.vendor-site.example";
@@ -227,7 +225,6 @@ public class FWGServiceUtility
                     advertiseinfo = new AdvertiseInfo[pinx];
                     for (int i = 0; i < pinx; i++)
                     {
-                        advertiseinfo[i] = new AdvertiseInfo();
                         advertiseinfo[i] = advtemp[i];
                     }
                 }

@@ -45,7 +45,7 @@ public class LogUtility
         catch (Exception e)
         {
             ip = "";
-            this.err(e.StackTrace.ToString());
+            this.err(e.StackTrace);
         }
         return ip;
     }

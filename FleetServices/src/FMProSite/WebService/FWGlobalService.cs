@@ -122,8 +122,7 @@ public class FWGlobalService
                 retJsonObject.RecordCount = 1;
                 retJsonObject.TotalRecords = 1;
                 retJsonObject.FMServiceInfo.globalid = "";
-                AdvertiseInfo[] advobj = new AdvertiseInfo[0];
-                retJsonObject.advinfo = advobj;
+                retJsonObject.advinfo = new AdvertiseInfo[0];
             }
         }
         catch (Exception ex)
@@ -192,15 +191,14 @@ public class DBUtility
         string sqlstr = "";
         try
         {
-            string sptxts = servicekey;
             string company;
-            if (sptxts.IndexOf(".") > 1)
+            if (servicekey.IndexOf(".") > 1)
             {
-                company = sptxts.Substring(0, sptxts.IndexOf("."));
+                company = servicekey.Substring(0, servicekey.IndexOf("."));
             }
             else
             {
-                company = sptxts;
+                company = servicekey;
             }
             string connname = "";
             switch (connectionid)
