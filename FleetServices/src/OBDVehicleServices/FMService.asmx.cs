@@ -185,8 +185,6 @@ public class FMService : System.Web.Services.WebService
 
                 for (int kk = 0; kk < auth_func_cnt; kk++)
                 {
-                    rtn_obj.AuthFunctions[kk] = new FunctionInfo2();
-
                     rtn_obj.AuthFunctions[kk] = AuthFunctionList[kk];
                 }
             }
@@ -249,8 +247,6 @@ public class FMService : System.Web.Services.WebService
 
                 for (int kk = 0; kk < fleet_cnt; kk++)
                 {
-                    rtn_obj.UserFleets[kk] = new FleetInfo2();
-
                     rtn_obj.UserFleets[kk] = FleetList[kk];
                 }
             }
@@ -785,7 +781,7 @@ public class FMService : System.Web.Services.WebService
             string startdt_gmt = g_su.convertLocalTime2GMT(startdt, timezone);
             string enddt_gmt = g_su.convertLocalTime2GMT(enddt, timezone);
 
-            SqlDataReader dr = g_su.getHistoryTack(unitid, startdt_gmt, enddt_gmt);
+            SqlDataReader dr = g_su.getHistoryTrack(unitid, startdt_gmt, enddt_gmt);
 
             rtn_obj.historyTrack = g_su.packTrackInfo(dr);
             if (dr != null) dr.Close();
@@ -1285,8 +1281,6 @@ public class FMService : System.Web.Services.WebService
 
             for (int kk = 0; kk < rec_num; kk++)
             {
-                rtn_obj.news[kk] = new NewsInfo2();
-
                 rtn_obj.news[kk] = news[kk];
             }
         }

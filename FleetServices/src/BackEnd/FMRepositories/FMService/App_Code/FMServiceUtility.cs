@@ -544,7 +544,7 @@ public class FMServiceUtility
         return dr;
     }
 
-    public SqlDataReader getHistoryTack(string fkunitid, string startdt, string enddt)
+    public SqlDataReader getHistoryTrack(string fkunitid, string startdt, string enddt)
     {
         string s = "";
 
@@ -618,15 +618,15 @@ public class FMServiceUtility
                     if (dr["tempmin"] != System.DBNull.Value) tempmin = dr["tempmin"].ToString(); else tempmin = "-1";
                     if (dr["tempmax"] != System.DBNull.Value) tempmax = dr["tempmax"].ToString(); else tempmax = "-1";
 
-                    if (speedmax != "-1") tisum.speedmax = speedmax.ToString(); else tisum.speedmax = "N/A";
-                    if (speedmax_obd != "-1") tisum.obd_speedmax = speedmax_obd.ToString(); else tisum.obd_speedmax = "N/A";
-                    if (rpmmin != "-1") tisum.obd_rpmmin = rpmmin.ToString(); else tisum.obd_rpmmin = "N/A";
-                    if (rpmmax != "-1") tisum.obd_rpmmax = rpmmax.ToString(); else tisum.obd_rpmmax = "N/A";
+                    if (speedmax != "-1") tisum.speedmax = speedmax; else tisum.speedmax = "N/A";
+                    if (speedmax_obd != "-1") tisum.obd_speedmax = speedmax_obd; else tisum.obd_speedmax = "N/A";
+                    if (rpmmin != "-1") tisum.obd_rpmmin = rpmmin; else tisum.obd_rpmmin = "N/A";
+                    if (rpmmax != "-1") tisum.obd_rpmmax = rpmmax; else tisum.obd_rpmmax = "N/A";
 
-                    if (voltmin != "-1") tisum.obd_voltmin = voltmin.ToString(); else tisum.obd_voltmin = "N/A";
-                    if (voltmax != "-1") tisum.obd_voltmax = voltmax.ToString(); else tisum.obd_voltmax = "N/A";
-                    if (tempmin != "-1") tisum.obd_tempmin = tempmin.ToString(); else tisum.obd_tempmin = "N/A";
-                    if (tempmax != "-1") tisum.obd_tempmax = tempmax.ToString(); else tisum.obd_tempmax = "N/A";
+                    if (voltmin != "-1") tisum.obd_voltmin = voltmin; else tisum.obd_voltmin = "N/A";
+                    if (voltmax != "-1") tisum.obd_voltmax = voltmax; else tisum.obd_voltmax = "N/A";
+                    if (tempmin != "-1") tisum.obd_tempmin = tempmin; else tisum.obd_tempmin = "N/A";
+                    if (tempmax != "-1") tisum.obd_tempmax = tempmax; else tisum.obd_tempmax = "N/A";
                 }
 
                 // event info ######################################################
@@ -897,7 +897,6 @@ public class FMServiceUtility
             uiret = new UnitInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                uiret[i] = new UnitInfo2();
                 uiret[i] = uitmp[i];
             }
         }
@@ -1048,7 +1047,6 @@ public class FMServiceUtility
             uiret = new UnitInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                uiret[i] = new UnitInfo2();
                 uiret[i] = uitmp[i];
             }
         }
@@ -1176,7 +1174,6 @@ public class FMServiceUtility
             einfo = new EventInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                einfo[i] = new EventInfo2();
                 einfo[i] = etmp[i];
             }
         }
@@ -1255,7 +1252,6 @@ public class FMServiceUtility
             einfo = new EventInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                einfo[i] = new EventInfo2();
                 einfo[i] = etmp[i];
             }
         }
@@ -1393,7 +1389,6 @@ public class FMServiceUtility
             tiret = new TrackInfo2[i];
             for (int k = 0; k < i; k++)
             {
-                tiret[k] = new TrackInfo2();
                 tiret[k] = titmp[k];
             }
         }
@@ -1439,7 +1434,6 @@ public class FMServiceUtility
             siret = new SpeedInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                siret[i] = new SpeedInfo2();
                 siret[i] = sitmp[i];
             }
         }
@@ -1489,7 +1483,6 @@ public class FMServiceUtility
             riret = new RpmInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                riret[i] = new RpmInfo2();
                 riret[i] = ritmp[i];
             }
         }
@@ -1539,7 +1532,6 @@ public class FMServiceUtility
             tiret = new TempInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                tiret[i] = new TempInfo2();
                 tiret[i] = titmp[i];
             }
         }
@@ -1589,7 +1581,6 @@ public class FMServiceUtility
             viret = new VoltInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                viret[i] = new VoltInfo2();
                 viret[i] = vitmp[i];
             }
         }
@@ -1652,7 +1643,6 @@ public class FMServiceUtility
             miret = new MileInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                miret[i] = new MileInfo2();
                 miret[i] = mitmp[i];
             }
         }
@@ -1715,7 +1705,6 @@ public class FMServiceUtility
             firet = new FuelInfo2[j];
             for (int i = 0; i < j; i++)
             {
-                firet[i] = new FuelInfo2();
                 firet[i] = fitmp[i];
             }
         }
