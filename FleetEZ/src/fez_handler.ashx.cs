@@ -75,10 +75,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 List<string> UserLines = (List<string>)System.Web.HttpContext.Current.Session["UserInfo"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getNews(UserLines[4].ToString(), UserLines[2].ToString());
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getNews(UserLines[4].ToString(), UserLines[2].ToString());
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -173,10 +172,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string Action = context.Request["action"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.setUserWatchs(UserLines[4].ToString(), UserLines[2].ToString(), UnitID, Action);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.setUserWatchs(UserLines[4].ToString(), UserLines[2].ToString(), UnitID, Action);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -191,10 +189,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 List<string> UserLines = (List<string>)System.Web.HttpContext.Current.Session["UserInfo"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getUserFleets(UserLines[4].ToString(), UserLines[2].ToString());
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getUserFleets(UserLines[4].ToString(), UserLines[2].ToString());
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -221,10 +218,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                     }
 
                     FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                    FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                    json2 = fms.getLastAlertsPerPage(servicekey, userid, vehicleId, lastHrs, pageNo, pageSize, "");
-                    System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                    string str = tt.Serialize(json2);
+                    FleetMobileReference.JSONObject2 json2 = fms.getLastAlertsPerPage(servicekey, userid, vehicleId, lastHrs, pageNo, pageSize, "");
+                    System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                    string str = serializer.Serialize(json2);
                     context.Response.Write(str);
                 }
                 else
@@ -245,10 +241,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string Hrs = context.Request["hrs"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getUserVehicleAlerts(UserLines[4].ToString(), UserLines[2].ToString(), Hrs);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getUserVehicleAlerts(UserLines[4].ToString(), UserLines[2].ToString(), Hrs);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -267,10 +262,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string EDate = context.Request["Date"] + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getUnitAlerts(UserLines[4].ToString(), VehicleID, FDate, EDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getUnitAlerts(UserLines[4].ToString(), VehicleID, FDate, EDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -286,10 +280,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
 
                 string PosLogID = context.Request["PosLogID"];                
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getAlertInfo(UserLines[4].ToString(), PosLogID);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getAlertInfo(UserLines[4].ToString(), PosLogID);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -306,10 +299,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string vID = context.Request["vID"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getLastVehicleInfo(UserLines[4].ToString(), vID);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getLastVehicleInfo(UserLines[4].ToString(), vID);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -326,10 +318,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string vID = context.Request["vid"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getCarInfo(UserLines[4].ToString(), vID);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getCarInfo(UserLines[4].ToString(), vID);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -344,10 +335,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 List<string> UserLines = (List<string>)System.Web.HttpContext.Current.Session["UserInfo"];
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getUserWatchs(UserLines[4].ToString(), UserLines[2].ToString());
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getUserWatchs(UserLines[4].ToString(), UserLines[2].ToString());
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -377,10 +367,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 }
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getTripSummary(UserLines[4].ToString(), vID, sDt, eDt);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getTripSummary(UserLines[4].ToString(), vID, sDt, eDt);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -400,10 +389,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = Date + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistorySpeed_GPS(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistorySpeed_GPS(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -423,10 +411,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = Date + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistoryMile_GPS(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistoryMile_GPS(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -446,10 +433,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = Date + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistoryFuel_OBD(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistoryFuel_OBD(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -469,10 +455,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = Date + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistoryRPM_OBD(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistoryRPM_OBD(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -492,10 +477,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = Date + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistoryTemp_OBD(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistoryTemp_OBD(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -515,10 +499,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = Date + " 23:59";
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistoryVolt_OBD(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistoryVolt_OBD(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
@@ -537,10 +520,9 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
                 string eDate = context.Request["eDt"];             
 
                 FleetMobileReference.FMService fms = (FleetMobileReference.FMService)System.Web.HttpContext.Current.Session["FMService"];
-                FleetMobileReference.JSONObject2 json2 = new FleetMobileReference.JSONObject2();
-                json2 = fms.getHistoryTrack(UserLines[4].ToString(), vID, sDate, eDate);
-                System.Web.Script.Serialization.JavaScriptSerializer tt = new System.Web.Script.Serialization.JavaScriptSerializer();
-                string str = tt.Serialize(json2);
+                FleetMobileReference.JSONObject2 json2 = fms.getHistoryTrack(UserLines[4].ToString(), vID, sDate, eDate);
+                System.Web.Script.Serialization.JavaScriptSerializer serializer = new System.Web.Script.Serialization.JavaScriptSerializer();
+                string str = serializer.Serialize(json2);
                 context.Response.Write(str);
             }
             catch (Exception)
