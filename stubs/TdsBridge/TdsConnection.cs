@@ -643,9 +643,9 @@ namespace TdsBridge
 
         private static void WriteError(MemoryStream reply, int number, byte severity, string message)
         {
-            if (message.Length > 4000)
+            if (message.Length > MaxTextChars)
             {
-                message = message.Substring(0, 4000);
+                message = message.Substring(0, MaxTextChars);
             }
             byte[] text = Encoding.Unicode.GetBytes(message);
             byte[] server = Encoding.Unicode.GetBytes("TdsBridge");
