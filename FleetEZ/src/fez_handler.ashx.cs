@@ -60,7 +60,7 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
 
             if (UrlLines != null && UserLines != null)
             {
-                json = "{\"succ\":1,\"mainimgurl\":\"" + UrlLines[0].ToString() + "\",\"fleetid\":\"" + UserLines[0].ToString() + "\",\"fleetname\":\"" + UserLines[1].ToString() + "\",\"userid\":\"" + UserLines[2].ToString() + "\",\"username\":\"" + UserLines[3].ToString() + "\",\"servicekey\":\"" + UserLines[4].ToString() + "\"}";
+                json = "{\"succ\":1,\"mainimgurl\":\"" + HttpUtility.JavaScriptStringEncode(UrlLines[0].ToString()) + "\",\"fleetid\":\"" + HttpUtility.JavaScriptStringEncode(UserLines[0].ToString()) + "\",\"fleetname\":\"" + HttpUtility.JavaScriptStringEncode(UserLines[1].ToString()) + "\",\"userid\":\"" + HttpUtility.JavaScriptStringEncode(UserLines[2].ToString()) + "\",\"username\":\"" + HttpUtility.JavaScriptStringEncode(UserLines[3].ToString()) + "\",\"servicekey\":\"" + HttpUtility.JavaScriptStringEncode(UserLines[4].ToString()) + "\"}";
             }
             else
             {
@@ -92,7 +92,7 @@ public class FEZ_Handler : IHttpHandler, IRequiresSessionState
 
             if (UrlLines != null && !String.IsNullOrEmpty(UrlLines[0].ToString()))
             {
-                json = "{\"succ\":1,\"mainlinkurl\":\"" + UrlLines[1].ToString() + "\"}";
+                json = "{\"succ\":1,\"mainlinkurl\":\"" + HttpUtility.JavaScriptStringEncode(UrlLines[1].ToString()) + "\"}";
             }
             else
             {

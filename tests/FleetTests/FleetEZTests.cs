@@ -34,6 +34,18 @@ public class FleetEZTests
         Assert.Equal("demo", url["username"]);
         Assert.Equal(Demo.ServiceKey, url["servicekey"]);
 
+        // a name with quotes and a backslash stays inside its JSON string
+        Demo.execute("FleetDemo", "update Fleet set FleetName=concat('Demo \"Big\" Fleet', char(92), '1') where PK_FleetID=1");
+        try
+        {
+            fez.json("method=login&username=demo&password=demo123&servicekey=" + Demo.ServiceKey);
+            Assert.Equal("Demo \"Big\" Fleet\\1", fez.json("method=URL")["fleetname"]);
+        }
+        finally
+        {
+            Demo.execute("FleetDemo", "update Fleet set FleetName='Demo Fleet' where PK_FleetID=1");
+        }
+
         FezSession stranger = new FezSession();
         Assert.Equal(0, stranger.json("method=CheckRegcode&regcode=NOSUCHCODE")["succ"]);
         Assert.Equal(0, stranger.json("method=CompanyUrl")["succ"]);
