@@ -52,6 +52,10 @@ public class FMServiceTests
     {
         Assert.Equal(1, g_fms.userLogin2("demo", "demo123", "nosuch.FleetEZ").succ);
         Assert.Equal(1, g_fms.getUserFleets("nosuch", "1").succ);
+
+        // a one-letter company is found by its XDB row; this one names a database that holds no users
+        Demo.execute("FWResource", "replace into XDB (company, ConnectionString_SQL) select 'd', replace(ConnectionString_SQL, 'FleetDemo', 'FWResource') from XDB where company='demo'");
+        Assert.Equal(0, g_fms.userLogin2("demo", "demo123", "d.FleetEZ").succ);
     }
 
     [Fact]

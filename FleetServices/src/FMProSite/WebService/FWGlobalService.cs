@@ -192,7 +192,7 @@ public class DBUtility
         try
         {
             string company;
-            if (servicekey.IndexOf(".") > 1)
+            if (servicekey.IndexOf(".") > 0)
             {
                 company = servicekey.Substring(0, servicekey.IndexOf("."));
             }
@@ -331,6 +331,7 @@ public class DBUtility
         }
         catch (Exception ex)
         {
+            closeDBConnection(sqlcon);
             string errlogstr = "getDataReader|";
             errlogstr += ex.ToString();
             if (!dolog)
@@ -373,6 +374,7 @@ public class DBUtility
         }
         catch (Exception ex)
         {
+            closeDBConnection(sqlcon);
             string errlogstr = "getDataSet|";
             errlogstr += ex.ToString();
             if (!dolog)

@@ -75,6 +75,7 @@ public class FMServiceUtility
         }
         catch (Exception ex)
         {
+            if (dr != null) dr.Close();
             string err = "getLatestVersion|";
             err = err + ex.ToString() + "|" + s;
             g_logu.err(err);
@@ -104,6 +105,7 @@ public class FMServiceUtility
         }
         catch (Exception ex)
         {
+            if (dr != null) dr.Close();
             string err = "getObjectData|";
             err = err + ex.ToString() + "|" + s;
             g_logu.err(err);
